@@ -47,6 +47,9 @@ public static class Gizmos
 public static class Physics
 {
     public static List<Plane> planes = new();
-    public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) =>
-        planes.Exists(p => -Plane.DotCoordinate(p, origin) / Plane.DotNormal(p, Vector3.Normalize(direction)) is var t && t >= 0 && t <= maxDistance);
+    public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance)
+    {
+        direction = Vector3.Normalize(direction);
+        return planes.Exists(p => -Plane.DotCoordinate(p, origin) / Plane.DotNormal(p, direction) is var t && t >= 0 && t <= maxDistance);
+    }
 }
